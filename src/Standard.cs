@@ -554,7 +554,7 @@ namespace BRITETO.Printer
             if (File.Exists(@"C:\xx20190807083000\dfile20190807083000.txt"))
             {
                 // If the marker file exists but the second file does not, this four-slot array,
-                // with every slot null, stays in the field. The branch runs on every read of the
+                // with every slot null, is returned. The branch runs on every read of the
                 // property, so it touches the disk each time.
                 DemoSupportPrinterList = new string[4];
                 if (File.Exists(@"C:\xx20190807083000\briteto20190807083000_txt"))
@@ -588,6 +588,7 @@ namespace BRITETO.Printer
                         }
                     }
                 }
+                return DemoSupportPrinterList;
             }
             //演示模拟器读txt文件的所有行
 

@@ -55,6 +55,26 @@ namespace BRITETO.Printer.Tests
         }
 
         [Fact]
+        public void DemoModeReturnsTheFileModels()
+        {
+            const string strMarker = @"C:\xx20190807083000\dfile20190807083000.txt";
+            const string strList = @"C:\xx20190807083000\briteto20190807083000_txt";
+            try
+            {
+                File.WriteAllLines(strMarker, new string[0]);
+                File.WriteAllLines(strList, new[] { ";comment", "AAA", "BBB" });
+                Assert.Equal(new[] { "AAA", "BBB" }, Standard.SupportPrinterList);
+                File.Delete(strList);
+                Assert.Equal(new string[4], Standard.SupportPrinterList);
+            }
+            finally
+            {
+                File.Delete(strMarker);
+                File.Delete(strList);
+            }
+        }
+
+        [Fact]
         public void MainListsTheCompanyAndSetsUpThePrinter()
         {
             TextWriter oOut = Console.Out;
