@@ -9,7 +9,7 @@ namespace BRITETO.Printer
 		/// <summary>
 		/// 用打印机型号来初始化打印机DLL
 		/// </summary>
-		/// <param name="modelName">打印机型号</param>
+		/// <param name="strModelName">打印机型号</param>
         public BasePrinter(string strModelName)
             : base(strModelName)
 		{
