@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Resources;
 using System.IO;
 
 namespace BRITETO.Printer
@@ -544,7 +543,6 @@ namespace BRITETO.Printer
         };
 
         private static string[] DemoSupportPrinterList = null;
-        private static string[] TempSupportPrinterList = null;
         /// <summary>
         /// 动态显示SupportPrinterList
         /// </summary>
