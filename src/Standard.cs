@@ -572,7 +572,7 @@ namespace BRITETO.Printer
                             // This skips only lines whose first character is ';', so those act as
                             // comment lines. An empty line gives IndexOf a result of -1 and is
                             // kept as an empty name. A ';' later in a line also keeps the line.
-                            if ((line.IndexOf(";")) != 0)
+                            if (line.IndexOf(";") != 0)
                             {
                                 result.Add(line);
                             }
