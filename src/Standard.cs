@@ -721,7 +721,7 @@ namespace BRITETO.Printer
                         // entries; a loop without a term throws IndexOutOfRangeException.
                         // Reference, Star and MKTHLP are summed in a different order than they are
                         // copied, which is fine because only the total matters. With the lists as
-                        // they stand, the first three terms are 3 + 116 + 2 = 121.
+                        // they stand, the first three terms are 3 + 115 + 2 = 120.
                         int iLen = ReferencePrinterList.Length + BRITETOSupportPrinterList.Length + DTSupportPrinterList.Length + VLSupportPrinterList.Length + 
                             SMSupportPrinterList.Length + ZUMASupportPrinterList.Length + FiscatSupportPrinterList.Length + 
                             ElginSupportPrinterList.Length + HKASupportPrinterList.Length + KMSupportPrinterList.Length + 
